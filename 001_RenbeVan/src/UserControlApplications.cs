@@ -28,7 +28,7 @@ namespace RenbeVan
         public MetroProgressBar metroProgressBar1;
         public MetroLabel metroLabelNodeStatus;
         public System.Windows.Forms.LinkLabel linkLabelUpdate;
-        private MetroLabel metroLabelVersion;
+        public MetroLabel metroLabelVersion;
         public System.Windows.Forms.Label labelActivationRequired;
         public System.Windows.Forms.LinkLabel linkLabelActivation;
         private System.Windows.Forms.Label labelAppTitle;

@@ -1,0 +1,24 @@
+namespace RenbeVan
+{
+    using System;
+    using System.Diagnostics;
+    using System.Windows.Forms;
+
+    public partial class FormUpdate : Form
+    {
+        private readonly UserControlApplications app;
+
+        public FormUpdate(UserControlApplications app)
+        {
+            this.InitializeComponent();
+            this.app = app;
+            this.labelTitle.Text = app.Title.Trim();
+            this.textBoxDetails.Text = app.addInfo("Version", app.update_version) + app.addInfo("Size (MB)", app.update_size.ToString()) + app.addInfo("Date", app.update_date) + app.addInfo("Details", app.update_info);
+        }
+
+        private void buttonDownload_Click(object sender, EventArgs e)
+        {
+            Process.Start(this.app.update_url);
+        }
+    }
+}
