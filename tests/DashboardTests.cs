@@ -106,6 +106,7 @@ namespace Tests
         public void Opening_shows_a_tile_per_product_with_its_licence()
         {
             Assert.Equal(new[] { "Computation", "Inventory", "Payroll", "Accounts", "Attendance", "Logistics" }, this.dashboard.Applications.Select(a => a.Title.Trim()));
+            // Accounts is an Active licence past its renewal date.
             Assert.Equal(new[] { "Available/Active", "On Trail Period", "Blocked! Contact RenbeVan Support", "License Expired! Renew it!", "Activation Required!", "Available for Download" },
                 this.dashboard.Applications.Select(a => a.labelStatus.Text));
 
@@ -117,16 +118,14 @@ namespace Tests
         }
 
         [Fact]
-        public void A_licence_past_its_renewal_date_is_expired_one_without_a_record_needs_activation()
+        public void An_installed_product_without_a_licence_offers_activation_one_not_installed_a_download()
         {
-            Assert.Equal(Status.Expired, this.Tile("Accounts").AppStatus);
-
             UserControlApplications attendance = this.Tile("Attendance");
-            Assert.Equal(Status.NonActivated, attendance.AppStatus);
-            Assert.True(attendance.linkLabelActivation.Visible);
+            Assert.Equal(new object[] { Status.NonActivated, true, null }, new object[] { attendance.AppStatus, attendance.linkLabelActivation.Visible, attendance.Product });
 
             UserControlApplications logistics = this.Tile("Logistics");
-            Assert.Equal(new object[] { Status.Install, false }, new object[] { logistics.AppStatus, logistics.isInstall });
+            Assert.Equal(new object[] { Status.Install, false, "Click here to Free Download", "1.0.0" },
+                new object[] { logistics.AppStatus, logistics.isInstall, logistics.linkLabelUpdate.Text, logistics.update_version });
         }
 
         [Fact]
