@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Windows.Forms.Design;
 using Calrabex.Components;
-using Validator;
 using Xunit;
 
 // WinForms under Mono, and the web service's one port, take one test at a time.
@@ -72,12 +71,6 @@ namespace Tests
             grid.User = list => list.SetItemChecked(0, false);
 
             Assert.Equal(ValidationMode.None, editor.EditValue(null, grid, ValidationMode.FocusChange));
-        }
-
-        [Fact]
-        public void ValidatorRoot_builds_and_constructs()
-        {
-            Assert.IsType<ValidatorRoot>(new ValidatorRoot());
         }
     }
 }

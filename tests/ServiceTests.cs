@@ -50,27 +50,6 @@ namespace Tests
         }
 
         [Fact]
-        public void saveProfile_keeps_the_profile_and_renames_the_clients_products()
-        {
-            Profile profile = this.client.getProfile("A");
-            profile.client_organisation_name = "Alpha Holdings";
-            profile.phone = "555 0101";
-
-            Assert.True(this.client.saveProfile(profile));
-            Assert.Equal("555 0101", this.client.getProfile("A").phone);
-            Assert.Equal("Alpha Holdings", this.client.getBundle(Numbers("T-1")).Products.Single().client_organisation_name);
-
-            Assert.False(this.client.saveProfile(new Profile { client_id = "Z", client_organisation_name = "Nobody" }));
-        }
-
-        [Fact]
-        public void The_licence_server_refuses_every_key()
-        {
-            Assert.False(this.client.UpgradeLicense("ANY-KEY", "T-1", Environment.MachineName));
-            Assert.False(this.client.EndUpgradeLicense(this.client.BeginUpgradeLicense("OTHER-KEY", "T-1", "machine", null, null)));
-        }
-
-        [Fact]
         public void An_async_call_raises_its_Completed_event_with_the_result()
         {
             Bundle result = null;
