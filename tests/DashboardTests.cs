@@ -230,6 +230,28 @@ namespace Tests
             Assert.Equal("Harbour Freight Ltd", loaded);
             Assert.Equal(new[] { "Your Profile is Updated Successfully.." }, messages);
             Assert.Equal("Harbour Freight Group", this.Tile("Accounts").Product.client_organisation_name);
+
+            // With the service gone, a save fails, and the dialog still shows, empty, and won't save.
+            messages = Dialogs.Answer(() => Click(this.Tile("Payroll"), "labelAppTitle_Click"), dialog =>
+            {
+                this.service.Close();
+                try
+                {
+                    ((Button)Dialogs.Find(dialog, "buttonSave")).PerformClick();
+                }
+                finally
+                {
+                    dialog.Close();
+                }
+            });
+            Assert.Equal(new[] { "Profile could not be Saved!" }, messages);
+            bool? saves = null;
+            Dialogs.Answer(() => Click(this.Tile("Payroll"), "labelAppTitle_Click"), dialog =>
+            {
+                saves = Dialogs.Find(dialog, "buttonSave").Enabled;
+                dialog.Close();
+            });
+            Assert.False(saves);
         }
 
         [Fact]
@@ -243,6 +265,17 @@ namespace Tests
             {
                 Assert.Equal(news, Dialogs.Find(offline, "textBoxNews").Text);
                 Assert.Equal("2.2.0", offline.Applications.First().update_version);
+            }
+
+            // Without a kept copy, a product offered for download has no address to open.
+            File.Delete(Path.Combine(this.dashboard.default_stuff_path, "updates.xml"));
+            using (FormDashboard offline = new FormDashboard())
+            {
+                Click(offline.Applications.Last(), "linkLabelUpdate_LinkClicked");
+                using (FormUpdate update = Application.OpenForms.OfType<FormUpdate>().Single())
+                {
+                    Assert.False(Dialogs.Find(update, "buttonDownload").Enabled);
+                }
             }
         }
 

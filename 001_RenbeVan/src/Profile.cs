@@ -22,11 +22,13 @@ namespace RenbeVan
                 this.Text = "Confirm Billing Details";
                 this.buttonSave.Text = "Confirm && Pay";
             }
-            this.profile = MyLib.callService(client => client.getProfile(app.Product.client_id));
-            this.textBoxOrganisation.Text = this.profile.client_organisation_name;
-            this.textBoxContact.Text = this.profile.contact_person;
-            this.textBoxEmail.Text = this.profile.email;
-            this.textBoxPhone.Text = this.profile.phone;
+            // Without the web service the dialog still shows, empty, and can't be saved.
+            this.profile = MyLib.is_Internet() ? MyLib.callService(client => client.getProfile(app.Product.client_id)) : null;
+            this.buttonSave.Enabled = this.profile != null;
+            this.textBoxOrganisation.Text = this.profile?.client_organisation_name;
+            this.textBoxContact.Text = this.profile?.contact_person;
+            this.textBoxEmail.Text = this.profile?.email;
+            this.textBoxPhone.Text = this.profile?.phone;
         }
 
         private void buttonSave_Click(object sender, EventArgs e)
@@ -35,7 +37,7 @@ namespace RenbeVan
             this.profile.contact_person = this.textBoxContact.Text.Trim();
             this.profile.email = this.textBoxEmail.Text.Trim();
             this.profile.phone = this.textBoxPhone.Text.Trim();
-            if (MyLib.callService(client => client.saveProfile(this.profile)))
+            if (MyLib.is_Internet() && MyLib.callService(client => client.saveProfile(this.profile)))
             {
                 this.DialogResult = DialogResult.OK;
             }
