@@ -171,7 +171,7 @@ namespace RenbeVan
             }
             set
             {
-                this.labelPath.Text = value.ToString().Trim();
+                this.labelPath.Text = value.Trim();
             }
         }
 
@@ -306,8 +306,7 @@ namespace RenbeVan
 
         private void linkLabelUpdate_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            FormUpdate fe = new FormUpdate(this);
-            fe.Show();
+            new FormUpdate(this).Show();
         }
 
         private void linkLabelActivation_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
@@ -407,7 +406,7 @@ namespace RenbeVan
             {
                 // Null or blank values give an empty string, so the caller adds no line for them.
                 // Otherwise the result is "title\t : \tvalue" plus CRLF.
-                if (val != null && !val.ToString().Trim().Equals(""))
+                if (val != null && !val.Trim().Equals(""))
                 {
                     return title + "\t : \t" + val + "\r\n";
                 }
